@@ -53,9 +53,16 @@ namespace PABCSystem
 			int c = f.IO.Peek();
 			return c == -1 || c == '\r' || c == '\n';
 		}
-		public static void Readln(Text f, ref string s)
+		/// <summary>
+		/// Reads the rest of the line and leaves the line end.
+		/// </summary>
+		public static void Read(Text f, ref string s)
 		{
-			s = f.IO.ReadLine();
+			f.IO.Read(ref s);
+		}
+		public static void Readln(Text f)
+		{
+			f.IO.readln();
 		}
 		public static void Writeln(string s)
 		{

@@ -33,10 +33,11 @@ namespace PlanetReverser
 						{
 							if (PABCSystem.PABCSystem.Eoln(input))
 							{
+								PABCSystem.PABCSystem.Readln(input);
 								break;
 							}
 							{
-								PABCSystem.PABCSystem.Readln(input,ref str);
+								PABCSystem.PABCSystem.Read(input,ref str);
 								LineLength = PABCSystem.PABCSystem.Length(str);
 								PABCSystem.PABCSystem.Writeln(str);
 								CharIndex = LineLength;
@@ -60,6 +61,7 @@ namespace PlanetReverser
 					}
 					PABCSystem.PABCSystem.Writeln(ReversedText);
 					PABCSystem.PABCSystem.Writeln(output,ReversedText);
+					ReversedText = "";
 				}
 			}
 			PABCSystem.PABCSystem.Close(input);
