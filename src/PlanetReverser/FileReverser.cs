@@ -22,14 +22,14 @@ namespace PlanetReverser
 			PABCSystem.PABCSystem.Reset(input);
 			PABCSystem.PABCSystem.Rewrite(output);
 			{
-				while (true == true)
+				while (true)
 				{
 					if (PABCSystem.PABCSystem.Eof(input))
 					{
 						break;
 					}
 					{
-						while (true == true)
+						while (true)
 						{
 							if (PABCSystem.PABCSystem.Eoln(input))
 							{
