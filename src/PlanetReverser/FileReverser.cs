@@ -41,20 +41,20 @@ namespace PlanetReverser
 								LineLength = PABCSystem.PABCSystem.Length(str);
 								PABCSystem.PABCSystem.Writeln(str);
 								CharIndex = LineLength;
-								long stepj = -1, forto12 = 1;
+								long step = -1, lastIndex = 1;
 								// With a step of -1 the loop is skipped when the start is below 1,
 								// so an empty line adds nothing instead of indexing str[-1].
-								if (stepj > 0 && CharIndex > forto12 || stepj < 0 && CharIndex < forto12)
+								if (step > 0 && CharIndex > lastIndex || step < 0 && CharIndex < lastIndex)
 									;
 								else
-									for (long stepjfor = stepj; ; CharIndex += (int)stepjfor)
+									for (; ; CharIndex += (int)step)
 									{
 										{
 											// CharIndex runs from LineLength down to 1 and str is
 											// zero-based, hence the -1; "Mars" yields "sraM".
 											ReversedText = ReversedText + PABCSystem.PABCSystem.Chr((int)str[CharIndex - 1]).ToString();
 										}
-										if (CharIndex==forto12) break;
+										if (CharIndex==lastIndex) break;
 									}
 							}
 						}
