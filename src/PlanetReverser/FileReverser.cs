@@ -52,7 +52,7 @@ namespace PlanetReverser
 										{
 											// CharIndex runs from LineLength down to 1 and str is
 											// zero-based, hence the -1; "Mars" yields "sraM".
-											ReversedText = ReversedText + PABCSystem.PABCSystem.Chr((int)str[CharIndex - 1]).ToString();
+											ReversedText = ReversedText + PABCSystem.PABCSystem.Chr(str[CharIndex - 1]).ToString();
 										}
 										if (CharIndex==lastIndex) break;
 									}
