@@ -8,7 +8,7 @@ namespace PABCExtensions_implementation______
 		/// <summary>
 		/// Sets the PABCExtensions unit up; the program uses nothing of it, so there is nothing to set up.
 		/// </summary>
-		public static void av()
+		public static void Initialize()
 		{
 		}
 	}

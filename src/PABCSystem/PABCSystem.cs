@@ -18,7 +18,7 @@ namespace PABCSystem
 		public static bool IsConsoleApplication;
 		public static Dictionary<string, object> __CONFIG__ = new Dictionary<string, object>();
 		/// <summary>
-		/// The console's IOSystem, made by PABCSystem_implementation______.ar().
+		/// The console's IOSystem, made by PABCSystem_implementation______.Initialize().
 		/// </summary>
 		public static IOSystem CurrentIO;
 		public static void TextFileInit(ref Text f)

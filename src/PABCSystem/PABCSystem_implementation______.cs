@@ -6,7 +6,7 @@ namespace PABCSystem_implementation______
 		/// <summary>
 		/// Sets the runtime up: makes the console's IOSystem that Writeln and Readln use.
 		/// </summary>
-		public static void ar()
+		public static void Initialize()
 		{
 			PABCSystem.PABCSystem.CurrentIO = new PABCSystem.TextIOSystem(Console.In, Console.Out);
 		}

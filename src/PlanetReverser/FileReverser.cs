@@ -79,8 +79,8 @@ namespace PlanetReverser
 				PABCSystem.PABCSystem.IsConsoleApplication = true;
 				PABCSystem.PABCSystem.__CONFIG__.Add("locale","ru");
 				PABCSystem.PABCSystem.__CONFIG__.Add("full_locale","ru-RU");
-				PABCSystem_implementation______.PABCSystem_implementation______.ar();
-				PABCExtensions_implementation______.PABCExtensions_implementation______.av();
+				PABCSystem_implementation______.PABCSystem_implementation______.Initialize();
+				PABCExtensions_implementation______.PABCExtensions_implementation______.Initialize();
 			}
 		}
 		/// <summary>
